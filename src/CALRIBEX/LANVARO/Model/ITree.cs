@@ -1,0 +1,7 @@
+using System;
+
+namespace CALRIBEX.LANVARO.Model{
+    public interface ITree : IEntity {
+        Guid? GetParentID();
+    }
+}
