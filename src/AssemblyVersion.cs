@@ -1,5 +1,8 @@
 using System.Reflection;
 
+[assembly: AssemblyVersion(AssemblyVersion.MAJOR_VERSION + "." + AssemblyVersion.MINOR_VERSION + "." + AssemblyVersion.REVISION_VERSION)]
+[assembly: AssemblyInformationalVersion(AssemblyVersion.MAJOR_VERSION + "." + AssemblyVersion.MINOR_VERSION + "." + AssemblyVersion.REVISION_VERSION + AssemblyVersion.RELEASE_TYPE)]
+
 internal static class AssemblyVersion
 {
 	public const string MAJOR_VERSION = "3";

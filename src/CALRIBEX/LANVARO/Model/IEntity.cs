@@ -1,0 +1,5 @@
+namespace CALRIBEX.LANVARO.Model{
+    public interface IEntity {
+        Guid ID { get; }
+    }
+}
