@@ -21,7 +21,7 @@ namespace CALRIBEX.LANVARO.API.Socket
 
         public IEnumerable<TreeDataItem> Query(string path, QuerySettings settings)
         {
-            IQueryable results = CALRIBEX.LANVARO.Model.SecuredEntityStore.Query(ContentPointer.Parse(path), settings);
+            IQueryable results = SecuredEntityStore.Query(ContentPointer.Parse(path), settings);
             
             var root = new List<TreeDataItem>();
             var items = new Dictionary<Guid, TreeDataItem>();
@@ -50,7 +50,7 @@ namespace CALRIBEX.LANVARO.API.Socket
                     {
                         if (!items.ContainsKey(nextParentID.Value))
                         {
-                            var parentNav = CALRIBEX.LANVARO.Model.EntityStore.Load<ITree>(nextParentID);
+                            var parentNav = EntityStore.Load<ITree>(nextParentID);
 
                             var parentItem = new TreeDataItem() { ID = parentNav.ID, Label = parentNav.ToString() };
 
