@@ -6,12 +6,12 @@ using CALRIBEX.LANVARO.Model;
 
 namespace CALRIBEX.LANVARO.Module
 {
-    public class HierarchialDataModule: CALRIBEX.LANVARO.Module.Module
+    public class HierarchialDataModule: Module
     {
         public override void Apply(ApplicationMappingConfiguration mapping)
         {
-            mapping.API.RegisterSocket<CALRIBEX.LANVARO.API.Socket.TreeDataSocket>("tree");
-            mapping.UI.RegisterCollectionView<CALRIBEX.LANVARO.Model.ITree>("~/template/view/tree.vue");
+            mapping.API.RegisterSocket<TreeDataSocket>("tree");
+            mapping.UI.RegisterCollectionView<ITree>("~/template/view/tree.vue");
         }
     }
 }
